@@ -16,15 +16,15 @@ public class MouseDragDice : MonoBehaviour
 		if (transform.position.x < 0)
 		{
 			if (transform.position.z < 0)
-				rigidbody.AddForce((int) deltaX, (int) deltaY, (int) deltaZ);
+				rigidbody.AddForce(deltaX, deltaY, deltaZ);
 			else
-				rigidbody.AddForce((int) deltaX, (int) deltaY, (int) (deltaZ * -1));
+				rigidbody.AddForce(deltaX, deltaY, deltaZ * -1);
 		} 
 		else {
 			if (transform.position.z < 0)
-				rigidbody.AddForce((int) (deltaX * -1), (int) deltaY, (int) deltaZ);
+				rigidbody.AddForce(deltaX * -1, deltaY, deltaZ);
 			else
-				rigidbody.AddForce((int) (deltaX * -1), (int) deltaY, (int) (deltaZ * -1));
+				rigidbody.AddForce(deltaX * -1, deltaY, deltaZ * -1);
 		}
 	}
 	
