@@ -1,6 +1,5 @@
 using System;
 using UnityEngine;
-using Boo.Lang.Runtime;
 
 /// <summary>
 /// Clicking the die pushes it across the table's centre: each horizontal force component opposes

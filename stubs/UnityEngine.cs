@@ -1,4 +1,4 @@
-// A stand-in for the Unity engine and Boo's runtime: only what the scripts call and the host needs; nothing is drawn and no physics runs.
+// A stand-in for the Unity engine: only what the scripts call and the host needs; nothing is drawn and no physics runs.
 using System;
 
 namespace UnityEngine
@@ -76,8 +76,4 @@ namespace UnityEngine
 
 		public static bool Button (Rect position, string text) { return text == clickedButton; }
 	}
-}
-
-namespace Boo.Lang.Runtime
-{
 }
