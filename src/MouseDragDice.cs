@@ -17,13 +17,13 @@ public class MouseDragDice : MonoBehaviour
 			if (transform.position.z < 0)
 				rigidbody.AddForce(deltaX, deltaY, deltaZ);
 			else
-				rigidbody.AddForce(deltaX, deltaY, deltaZ * -1);
+				rigidbody.AddForce(deltaX, deltaY, -deltaZ);
 		} 
 		else {
 			if (transform.position.z < 0)
-				rigidbody.AddForce(deltaX * -1, deltaY, deltaZ);
+				rigidbody.AddForce(-deltaX, deltaY, deltaZ);
 			else
-				rigidbody.AddForce(deltaX * -1, deltaY, deltaZ * -1);
+				rigidbody.AddForce(-deltaX, deltaY, -deltaZ);
 		}
 	}
 	
