@@ -18,7 +18,7 @@ public class ScreenManager : MonoBehaviour
 		// native size instead of its window size.
 		if (GUI.Button(new Rect(10,10,150,30), "FullScreen"))
 		{
-			MonoBehaviour.print ("You clicked the button!");
+			print("You clicked the button!");
 			Screen.SetResolution(Screen.currentResolution.width, Screen.currentResolution.height, true, 0);
 		}
 	}
